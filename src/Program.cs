@@ -57,7 +57,7 @@ namespace FaktoriyelHesabi
             {
                 // sayi is an int, so input above int.MaxValue would overflow the counter before
                 // the loop could end.
-                sonuc *= (BigInteger)sayi;
+                sonuc *= sayi;
                 sayi += 1;
                 Thread.Sleep(3);
                 Console.WriteLine($"{sonuc}");
